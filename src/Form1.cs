@@ -696,6 +696,7 @@ namespace GAsim
 			this.c_slot.Name = "c_slot";
 			this.c_slot.Size = new Size(140, 20);
 			this.c_slot.TabIndex = 0;
+			this.c_slot.SelectedIndexChanged += new EventHandler(this.c_slot_SelectedIndexChanged);
 			this.tabControl1.Controls.Add(this.tabPage_main);
 			this.tabControl1.Controls.Add(this.tabPage_stat1);
 			this.tabControl1.Controls.Add(this.tabPage_stat2);
@@ -712,6 +713,7 @@ namespace GAsim
 			this.tabControl1.Size = new Size(490, 400);
 			this.tabControl1.SizeMode = TabSizeMode.FillToRight;
 			this.tabControl1.TabIndex = 0;
+			this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
 			this.tabPage_main.Controls.Add(this.c_main_chara);
 			this.tabPage_main.Controls.Add(this.c_main_style);
 			this.tabPage_main.Controls.Add(this.c_main_level);
@@ -752,6 +754,7 @@ namespace GAsim
 			this.c_main_chara.Name = "c_main_chara";
 			this.c_main_chara.Size = new Size(140, 20);
 			this.c_main_chara.TabIndex = 0;
+			this.c_main_chara.SelectedIndexChanged += new EventHandler(this.c_main_chara_SelectedIndexChanged);
 			this.c_main_style.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.c_main_style.FormattingEnabled = true;
 			this.c_main_style.Location = new Point(241, 88);
@@ -1870,6 +1873,7 @@ namespace GAsim
 			this.tabPage_exec.TabIndex = 7;
 			this.tabPage_exec.Text = "실행";
 			this.tabPage_exec.UseVisualStyleBackColor = true;
+			this.tabPage_exec.Paint += new PaintEventHandler(this.tabPage_exec_Paint);
 			this.button_exec_start.Location = new Point(80, 16);
 			this.button_exec_start.Name = "button_exec_start";
 			this.button_exec_start.Size = new Size(87, 23);
@@ -2030,6 +2034,7 @@ namespace GAsim
 			this.c_log_tool.Name = "c_log_tool";
 			this.c_log_tool.Size = new Size(452, 20);
 			this.c_log_tool.TabIndex = 0;
+			this.c_log_tool.SelectedIndexChanged += new EventHandler(this.c_log_tool_SelectedIndexChanged);
 			this.c_log_text.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
 			this.c_log_text.Location = new Point(14, 38);
 			this.c_log_text.Multiline = true;

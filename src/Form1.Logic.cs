@@ -1,0 +1,204 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+
+namespace GAsim
+{
+	public partial class Form1
+	{
+		private unsafe CGAparam* m_param;
+
+		private unsafe CGAparam1* m_param1;
+
+		private unsafe sbyte* m_ini_file;
+
+		private unsafe void Init()
+		{
+			this.m_array_stat = new TextBox[7, 5]
+			{
+				{ this.c_stat1_min_S, this.c_stat2_min_S, this.c_stat2_max_S, this.c_stat2_wei_S, this.c_init_stat_S },
+				{ this.c_stat1_min_H, this.c_stat2_min_H, this.c_stat2_max_H, this.c_stat2_wei_H, this.c_init_stat_H },
+				{ this.c_stat1_min_I, this.c_stat2_min_I, this.c_stat2_max_I, this.c_stat2_wei_I, this.c_init_stat_I },
+				{ this.c_stat1_min_F, this.c_stat2_min_F, this.c_stat2_max_F, this.c_stat2_wei_F, this.c_init_stat_F },
+				{ this.c_stat1_min_M, this.c_stat2_min_M, this.c_stat2_max_M, this.c_stat2_wei_M, this.c_init_stat_M },
+				{ this.c_stat1_min_X, this.c_stat2_min_X, this.c_stat2_max_X, this.c_stat2_wei_X, this.c_init_stat_X },
+				{ this.c_stat1_min_A, this.c_stat2_min_A, this.c_stat2_max_A, this.c_stat2_wei_A, this.c_init_stat_A }
+			};
+			this.m_array_stat1_eval = new CheckBox[] { this.c_stat1_eval_S, this.c_stat1_eval_H, this.c_stat1_eval_I, this.c_stat1_eval_F, this.c_stat1_eval_M, this.c_stat1_eval_X, this.c_stat1_eval_A };
+			this.m_array_ignored_xien = new CheckBox[]
+			{
+				this.c_ignore_xien00, this.c_ignore_xien01, this.c_ignore_xien02, this.c_ignore_xien03, this.c_ignore_xien04, this.c_ignore_xien05, this.c_ignore_xien06,
+				this.c_ignore_xien07, this.c_ignore_xien08, this.c_ignore_xien09, this.c_ignore_xien10, this.c_ignore_xien11, this.c_ignore_xien12, this.c_ignore_xien13,
+				this.c_ignore_xien14, this.c_ignore_xien15, this.c_ignore_xien16, this.c_ignore_xien17, this.c_ignore_xien18, this.c_ignore_xien19, this.c_ignore_xien20,
+				this.c_ignore_xien21, this.c_ignore_xien22, this.c_ignore_xien23, this.c_ignore_xien24, this.c_ignore_xien25, this.c_ignore_xien26, this.c_ignore_xien27,
+				this.c_ignore_xien28, this.c_ignore_xien29, this.c_ignore_xien30, this.c_ignore_xien31, this.c_ignore_xien32, this.c_ignore_xien33, this.c_ignore_xien34,
+				this.c_ignore_xien35, this.c_ignore_xien36, this.c_ignore_xien37, this.c_ignore_xien38, this.c_ignore_xien39, this.c_ignore_xien40, this.c_ignore_xien41
+			};
+			this.m_array_ignored_stat = new CheckBox[] { this.c_ignore_stat0, this.c_ignore_stat1, this.c_ignore_stat2, this.c_ignore_stat3, this.c_ignore_stat4, this.c_ignore_stat5, this.c_ignore_stat6 };
+			this.m_array_exec_val = new Label[] { this.label_exec_Sval, this.label_exec_Hval, this.label_exec_Ival, this.label_exec_Fval, this.label_exec_Mval, this.label_exec_Xval, this.label_exec_Aval };
+			this.m_param = (CGAparam*)Marshal.AllocHGlobal(sizeof(CGAparam));
+			this.m_param1 = (CGAparam1*)Marshal.AllocHGlobal(sizeof(CGAparam1));
+			Marshal.Copy(new byte[sizeof(CGAparam)], 0, (IntPtr)this.m_param, sizeof(CGAparam));
+			Marshal.Copy(new byte[sizeof(CGAparam1)], 0, (IntPtr)this.m_param1, sizeof(CGAparam1));
+			// The INI file lies beside GAsim.exe, wherever the program is started from.
+			byte[] iniFile = Encoding.Default.GetBytes(Path.Combine(Path.GetDirectoryName(typeof(Form1).Assembly.Location), "GAsim.ini") + "\0");
+			this.m_ini_file = (sbyte*)Marshal.AllocHGlobal(iniFile.Length);
+			Marshal.Copy(iniFile, 0, (IntPtr)this.m_ini_file, iniFile.Length);
+			// With no current slot, selecting profile 1 loads it without saving the empty window over it.
+			this.m_slot = -1;
+			this.c_slot.SelectedIndex = 0;
+		}
+
+		/// <summary>
+		/// Reads with the current culture, as Num2String writes; a box that holds no number reads as 0.
+		/// </summary>
+		private int String2Int(string str)
+		{
+			int.TryParse(str, out int num);
+			return num;
+		}
+
+		private double String2Double(string str)
+		{
+			double.TryParse(str, out double num);
+			return num;
+		}
+
+		private unsafe sbyte* GetIniFileName()
+		{
+			return this.m_ini_file;
+		}
+
+		/// <summary>
+		/// The ANSI, null-terminated form of a string, as Char2String reads it.
+		/// </summary>
+		private static sbyte[] String2Char(string str)
+		{
+			return (sbyte[])(Array)Encoding.Default.GetBytes(str + "\0");
+		}
+
+		/// <summary>
+		/// Saves the old slot's blocks as hex into section slot&lt;n&gt; (CGAparam from offset 389040,
+		/// CGAparam1 whole) and loads the new slot's, or the defaults when it was never saved.
+		/// </summary>
+		private unsafe void ChangeSlot(int oldSlot, int newSlot)
+		{
+			int paramSize = sizeof(CGAparam) - 389040;
+			if (oldSlot >= 0)
+			{
+				this.UpdateDataTRUE(this.m_param, this.m_param1);
+				string param = BitConverter.ToString(Form1.ToBytes((byte*)this.m_param + 389040, paramSize)).Replace("-", "");
+				string param1 = BitConverter.ToString(Form1.ToBytes((byte*)this.m_param1, sizeof(CGAparam1))).Replace("-", "");
+				fixed (sbyte* section = Form1.String2Char("slot" + (oldSlot + 1)), paramKey = Form1.String2Char("param"), paramValue = Form1.String2Char(param), param1Key = Form1.String2Char("param1"), param1Value = Form1.String2Char(param1))
+				{
+					this.SaveRegistry(section, paramKey, paramValue);
+					this.SaveRegistry(section, param1Key, param1Value);
+				}
+			}
+			if (newSlot >= 0)
+			{
+				string param;
+				string param1;
+				sbyte* buffer = stackalloc sbyte[2048];
+				fixed (sbyte* section = Form1.String2Char("slot" + (newSlot + 1)), paramKey = Form1.String2Char("param"), param1Key = Form1.String2Char("param1"), empty = Form1.String2Char(""))
+				{
+					Module1.GetPrivateProfileStringA(section, paramKey, empty, buffer, 2048, this.GetIniFileName());
+					param = this.Char2String(buffer);
+					Module1.GetPrivateProfileStringA(section, param1Key, empty, buffer, 2048, this.GetIniFileName());
+					param1 = this.Char2String(buffer);
+				}
+				Marshal.Copy(new byte[sizeof(CGAparam)], 0, (IntPtr)this.m_param, sizeof(CGAparam));
+				Marshal.Copy(new byte[sizeof(CGAparam1)], 0, (IntPtr)this.m_param1, sizeof(CGAparam1));
+				if (param.Length == paramSize * 2 && param1.Length == sizeof(CGAparam1) * 2)
+				{
+					Form1.FromHex(param, (byte*)this.m_param + 389040);
+					Form1.FromHex(param1, (byte*)this.m_param1);
+				}
+				else
+				{
+					this.m_param->level = 100;
+					this.m_param->random_rate = 100;
+					this.m_param->try_time = 1;
+					this.m_param->generation = 100;
+					this.m_param->unit_elite = 2;
+					this.m_param->unit_twice = 20;
+					this.m_param->unit_unif = 20;
+					this.m_param->unit_swap = 8;
+					this.m_param->rank_param = 1;
+					this.m_param->mutate_rate = 1.0;
+				}
+				this.UpdateDataFALSE(this.m_param, this.m_param1);
+			}
+		}
+
+		private static unsafe byte[] ToBytes(byte* data, int size)
+		{
+			byte[] bytes = new byte[size];
+			Marshal.Copy((IntPtr)data, bytes, 0, size);
+			return bytes;
+		}
+
+		private static unsafe void FromHex(string hex, byte* data)
+		{
+			for (int i = 0; i < hex.Length / 2; i++)
+			{
+				data[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
+			}
+		}
+
+		private unsafe void ChangeChara(int chara)
+		{
+			this.c_main_style.Items.Clear();
+			if (chara >= 0)
+			{
+				for (int style = 0; style < 3; style++)
+				{
+					this.c_main_style.Items.Add(CGA.StyleName[chara * 3 + style]);
+				}
+				this.c_main_style.SelectedIndex = 0;
+			}
+		}
+
+		/// <summary>
+		/// The simple target becomes the detailed one: an evaluated stat is wanted up to 9999 with
+		/// weight 1, any other only up to its target with weight 0.
+		/// </summary>
+		private unsafe void SetTargetStatus()
+		{
+			this.UpdateDataTRUE(this.m_param, this.m_param1);
+			for (int stat = 0; stat < 7; stat++)
+			{
+				this.m_param->min[stat] = this.m_param1->min[stat];
+				this.m_param->max[stat] = this.m_param1->eval[stat] ? 9999 : this.m_param1->min[stat];
+				this.m_param->wei[stat] = this.m_param1->eval[stat] ? 1 : 0;
+			}
+			this.UpdateDataFALSE(this.m_param, this.m_param1);
+		}
+
+		private unsafe void Execute()
+		{
+		}
+
+		private unsafe void button_exec_cancel_Click(object sender, EventArgs e)
+		{
+		}
+
+		private unsafe void ExecuteTick()
+		{
+		}
+
+		private unsafe void PaintExec(PaintEventArgs e)
+		{
+		}
+
+		private unsafe void ExportLog(int tool)
+		{
+		}
+
+		private unsafe void ImportLog(int tool)
+		{
+		}
+	}
+}
