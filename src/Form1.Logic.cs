@@ -1,7 +1,9 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace GAsim
@@ -13,6 +15,8 @@ namespace GAsim
 		private unsafe CGAparam1* m_param1;
 
 		private unsafe sbyte* m_ini_file;
+
+		private CGA m_ga;
 
 		private unsafe void Init()
 		{
@@ -177,20 +181,89 @@ namespace GAsim
 			this.UpdateDataFALSE(this.m_param, this.m_param1);
 		}
 
+		/// <summary>
+		/// Starts the run on a background thread, so closing the window ends the program.
+		/// </summary>
 		private unsafe void Execute()
 		{
+			if (this.m_exec)
+			{
+				return;
+			}
+			this.UpdateDataTRUE(this.m_param, this.m_param1);
+			this.m_ga = new CGA(this.m_param);
+			this.m_thread = new Thread(new ThreadStart(this.m_ga.Run));
+			this.m_thread.IsBackground = true;
+			this.m_thread.Start();
+			this.m_exec = true;
+			this.timer_exec.Start();
 		}
 
 		private unsafe void button_exec_cancel_Click(object sender, EventArgs e)
 		{
+			if (this.m_exec)
+			{
+				this.m_ga.Stop();
+			}
 		}
 
 		private unsafe void ExecuteTick()
 		{
+			bool ended = !this.m_thread.IsAlive;
+			this.c_exec_loop1.Maximum = Math.Max(1, this.m_ga.m_try_time);
+			this.c_exec_loop1.Value = Math.Min(this.m_ga.m_try_now, this.c_exec_loop1.Maximum);
+			this.c_exec_loop2.Maximum = Math.Max(1, this.m_ga.m_generation);
+			this.c_exec_loop2.Value = Math.Min(this.m_ga.m_generation_now, this.c_exec_loop2.Maximum);
+			this.label_exec_loop1val.Text = this.Num2String(this.m_ga.m_try_now) + "/" + this.Num2String(this.m_ga.m_try_time);
+			this.label_exec_loop2val.Text = this.Num2String(this.m_ga.m_generation_now) + "/" + this.Num2String(this.m_ga.m_generation);
+			this.ShowResult();
+			if (this.m_exec && ended)
+			{
+				this.timer_exec.Stop();
+				this.m_exec = false;
+			}
 		}
 
+		/// <summary>
+		/// Shows the engine's best result as score and "value/target" labels, and repaints its bars.
+		/// </summary>
+		private void ShowResult()
+		{
+			CGA.Result best = this.m_ga.m_best;
+			if (best != null)
+			{
+				this.label_exec_score.Text = "score=" + this.Num2String(best.score);
+				for (int stat = 0; stat < 7; stat++)
+				{
+					this.m_array_exec_val[stat].Text = this.Num2String(best.value[stat]) + "/" + this.Num2String(this.m_ga.m_min[stat]);
+				}
+			}
+			this.tabPage_exec.Invalidate();
+		}
+
+		/// <summary>
+		/// One bar per stat between the name and value labels, scaled to the largest value or
+		/// target, with a thin line at the target.
+		/// </summary>
 		private unsafe void PaintExec(PaintEventArgs e)
 		{
+			CGA.Result best = this.m_ga?.m_best;
+			if (best == null)
+			{
+				return;
+			}
+			int largest = 1;
+			for (int stat = 0; stat < 7; stat++)
+			{
+				largest = Math.Max(largest, Math.Max(best.value[stat], this.m_ga.m_min[stat]));
+			}
+			for (int stat = 0; stat < 7; stat++)
+			{
+				int y = this.m_array_exec_val[stat].Top;
+				int target = 60 + 345 * Math.Max(0, this.m_ga.m_min[stat]) / largest;
+				e.Graphics.FillRectangle(Brushes.SteelBlue, 60, y, 345 * Math.Max(0, best.value[stat]) / largest, 12);
+				e.Graphics.DrawLine(Pens.Red, target, y - 2, target, y + 14);
+			}
 		}
 
 		private unsafe void ExportLog(int tool)

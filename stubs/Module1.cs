@@ -12,7 +12,7 @@ namespace GAsim
 		public static int WritePrivateProfileStringA(sbyte* section, sbyte* key, sbyte* value, sbyte* file)
 		{
 			string path = new string(file);
-			List<string> lines = File.Exists(path) ? new List<string>(File.ReadAllLines(path, Encoding.Default)) : new List<string>();
+			List<string> lines = File.Exists(path) ? new List<string>(File.ReadAllLines(path)) : new List<string>();
 			int sectionEnd;
 			int keyLine = Module1.FindKey(lines, new string(section), new string(key), out sectionEnd);
 			string entry = new string(key) + "=" + new string(value);
@@ -29,7 +29,7 @@ namespace GAsim
 				}
 				lines.Insert(sectionEnd, entry);
 			}
-			File.WriteAllLines(path, lines, Encoding.Default);
+			File.WriteAllLines(path, lines);
 			return 1;
 		}
 
@@ -39,7 +39,7 @@ namespace GAsim
 			string result = new string(defaultValue);
 			if (File.Exists(path))
 			{
-				List<string> lines = new List<string>(File.ReadAllLines(path, Encoding.Default));
+				List<string> lines = new List<string>(File.ReadAllLines(path));
 				int sectionEnd;
 				int keyLine = Module1.FindKey(lines, new string(section), new string(key), out sectionEnd);
 				if (keyLine >= 0)
