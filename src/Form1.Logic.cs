@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -221,6 +222,16 @@ namespace GAsim
 			{
 				this.timer_exec.Stop();
 				this.m_exec = false;
+				this.c_log_tool.Enabled = true;
+				this.button_log_import.Enabled = true;
+				if (this.c_log_tool.SelectedIndex < 0)
+				{
+					this.c_log_tool.SelectedIndex = 0;
+				}
+				else
+				{
+					this.ExportLog(this.c_log_tool.SelectedIndex);
+				}
 			}
 		}
 
@@ -266,12 +277,75 @@ namespace GAsim
 			}
 		}
 
+		private const string StatPattern = "(STAB|HACK|INT|DEF|MR|DEX|AGI|-)";
+
+		/// <summary>
+		/// One layout per c_log_tool entry, shared by the writer and the reader: {0} level reached,
+		/// {1} Xien, {2} stat name ("-" for none), {3} stat index (-1 for none).
+		/// </summary>
+		private static readonly string[] LogFormat = new string[] { "Lv{0} Xien{1:D2} {2}", "{0}\tXien{1:D2}\t{2}", "{0},{1},{3}", "Lv.{0} / Xien{1:D2} / {2}" };
+
+		private static readonly string[] LogPattern = new string[] { @"^Lv(\d+) Xien(-?\d+) " + Form1.StatPattern + "$", @"^(\d+)\tXien(-?\d+)\t" + Form1.StatPattern + "$", @"^(\d+),(-?\d+),(-?\d+)$", @"^Lv\.(\d+) / Xien(-?\d+) / " + Form1.StatPattern + "$" };
+
+		/// <summary>
+		/// Writes the recipe of the last run or import into c_log_text: a header, then a line per level.
+		/// </summary>
 		private unsafe void ExportLog(int tool)
 		{
+			CGA.Result best = this.m_ga?.m_best;
+			if (best == null || tool < 0)
+			{
+				return;
+			}
+			StringBuilder log = new StringBuilder();
+			log.Append("# " + this.c_main_chara.Items[this.m_ga.m_chara] + " " + CGA.StyleName[this.m_ga.m_style] + " Lv" + this.m_ga.m_start + "-" + this.m_ga.m_level + "\r\n");
+			for (int i = 0; i < best.xien.Length; i++)
+			{
+				log.Append(string.Format(Form1.LogFormat[tool], this.m_ga.m_start + i + 1, best.xien[i], best.stat[i] < 0 ? "-" : CGA.StatName[best.stat[i]], best.stat[i]) + "\r\n");
+			}
+			this.c_log_text.Text = log.ToString();
 		}
 
+		/// <summary>
+		/// Reads the recipe in c_log_text, skipping lines that don't match the layout; a level not
+		/// listed repeats the one before it (before the first: Xien 0, no stat). The recipe is
+		/// evaluated with the current settings and shown as the result.
+		/// </summary>
 		private unsafe void ImportLog(int tool)
 		{
+			this.UpdateDataTRUE(this.m_param, this.m_param1);
+			CGA ga = new CGA(this.m_param);
+			int levels = Math.Max(0, ga.m_level - ga.m_start);
+			int[] xien = new int[levels];
+			int[] stat = new int[levels];
+			bool[] listed = new bool[levels];
+			foreach (string line in this.c_log_text.Text.Split('\n'))
+			{
+				Match match = Regex.Match(line.Trim(), Form1.LogPattern[tool]);
+				if (match.Success)
+				{
+					int level = int.Parse(match.Groups[1].Value) - ga.m_start - 1;
+					int xienIndex = int.Parse(match.Groups[2].Value);
+					int statIndex = tool == 2 ? int.Parse(match.Groups[3].Value) : Array.IndexOf(CGA.StatName, match.Groups[3].Value);
+					if (level >= 0 && level < levels && xienIndex >= -1 && xienIndex < 42 && statIndex >= -1 && statIndex < 7)
+					{
+						xien[level] = xienIndex;
+						stat[level] = statIndex;
+						listed[level] = true;
+					}
+				}
+			}
+			for (int level = 0; level < levels; level++)
+			{
+				if (!listed[level])
+				{
+					xien[level] = level > 0 ? xien[level - 1] : 0;
+					stat[level] = level > 0 ? stat[level - 1] : -1;
+				}
+			}
+			ga.m_best = ga.Evaluate(xien, stat);
+			this.m_ga = ga;
+			this.ShowResult();
 		}
 	}
 }
