@@ -45,8 +45,7 @@ namespace GAsim
 			this.m_array_exec_val = new Label[] { this.label_exec_Sval, this.label_exec_Hval, this.label_exec_Ival, this.label_exec_Fval, this.label_exec_Mval, this.label_exec_Xval, this.label_exec_Aval };
 			this.m_param = (CGAparam*)Marshal.AllocHGlobal(sizeof(CGAparam));
 			this.m_param1 = (CGAparam1*)Marshal.AllocHGlobal(sizeof(CGAparam1));
-			Marshal.Copy(new byte[sizeof(CGAparam)], 0, (IntPtr)this.m_param, sizeof(CGAparam));
-			Marshal.Copy(new byte[sizeof(CGAparam1)], 0, (IntPtr)this.m_param1, sizeof(CGAparam1));
+			this.ClearParam();
 			// The INI file lies beside GAsim.exe, wherever the program is started from.
 			byte[] iniFile = Encoding.Default.GetBytes(Path.Combine(Path.GetDirectoryName(typeof(Form1).Assembly.Location), "GAsim.ini") + "\0");
 			this.m_ini_file = (sbyte*)Marshal.AllocHGlobal(iniFile.Length);
@@ -69,6 +68,12 @@ namespace GAsim
 		{
 			double.TryParse(str, out double num);
 			return num;
+		}
+
+		private unsafe void ClearParam()
+		{
+			Marshal.Copy(new byte[sizeof(CGAparam)], 0, (IntPtr)this.m_param, sizeof(CGAparam));
+			Marshal.Copy(new byte[sizeof(CGAparam1)], 0, (IntPtr)this.m_param1, sizeof(CGAparam1));
 		}
 
 		private unsafe sbyte* GetIniFileName()
@@ -114,8 +119,7 @@ namespace GAsim
 					Module1.GetPrivateProfileStringA(section, param1Key, empty, buffer, 2048, this.GetIniFileName());
 					param1 = this.Char2String(buffer);
 				}
-				Marshal.Copy(new byte[sizeof(CGAparam)], 0, (IntPtr)this.m_param, sizeof(CGAparam));
-				Marshal.Copy(new byte[sizeof(CGAparam1)], 0, (IntPtr)this.m_param1, sizeof(CGAparam1));
+				this.ClearParam();
 				if (param.Length == paramSize * 2 && param1.Length == sizeof(CGAparam1) * 2)
 				{
 					Form1.FromHex(param, (byte*)this.m_param + 389040);
