@@ -240,7 +240,8 @@ namespace GAsim
 		}
 
 		/// <summary>
-		/// Shows the engine's best result as score and "value/target" labels, and repaints its bars.
+		/// Shows the engine's best result as score and "value/target" labels, and repaints its bars;
+		/// without one the labels are emptied, so an earlier run's result does not stay.
 		/// </summary>
 		private void ShowResult()
 		{
@@ -251,6 +252,14 @@ namespace GAsim
 				for (int stat = 0; stat < 7; stat++)
 				{
 					this.m_array_exec_val[stat].Text = this.Num2String(best.value[stat]) + "/" + this.Num2String(this.m_ga.m_min[stat]);
+				}
+			}
+			else
+			{
+				this.label_exec_score.Text = "";
+				foreach (Label label in this.m_array_exec_val)
+				{
+					label.Text = "";
 				}
 			}
 			this.tabPage_exec.Invalidate();
@@ -292,11 +301,16 @@ namespace GAsim
 		private static readonly string[] LogPattern = new string[] { @"^Lv(\d+) Xien(-?\d+) " + Form1.StatPattern + "$", @"^(\d+)\tXien(-?\d+)\t" + Form1.StatPattern + "$", @"^(\d+),(-?\d+),(-?\d+)$", @"^Lv\.(\d+) / Xien(-?\d+) / " + Form1.StatPattern + "$" };
 
 		/// <summary>
-		/// Writes the recipe of the last run or import into c_log_text: a header, then a line per level.
+		/// Writes the recipe of the last run or import into c_log_text: a header, then a line per level;
+		/// nothing when the run made no result.
 		/// </summary>
 		private unsafe void ExportLog(int tool)
 		{
 			CGA.Result best = this.m_ga?.m_best;
+			if (best == null)
+			{
+				this.c_log_text.Text = "";
+			}
 			if (best == null || tool < 0)
 			{
 				return;

@@ -20,6 +20,12 @@ namespace GAsim.Tests
 				string score = FormTest.Get<Label>(form, "label_exec_score").Text;
 				FormTest.RunToEnd(form);
 				Assert.Equal(score, FormTest.Get<Label>(form, "label_exec_score").Text);
+				// A run that makes no result (target level not above the start) shows none.
+				FormTest.Get<TextBox>(form, "c_main_level").Text = "1";
+				FormTest.RunToEnd(form);
+				Assert.Equal("", FormTest.Get<Label>(form, "label_exec_score").Text);
+				Assert.Equal("", FormTest.Get<Label>(form, "label_exec_Sval").Text);
+				Assert.Equal("", FormTest.Get<TextBox>(form, "c_log_text").Text);
 			}
 		}
 
