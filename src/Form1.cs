@@ -458,10 +458,9 @@ namespace GAsim
 		private unsafe void DisposeComponents()
 		{
 			this.Dest();
-			IContainer container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -2326,16 +2325,7 @@ namespace GAsim
 				CGAparam* xienMaskPtr = (CGAparam*)((nint)param + 389248);
 				do
 				{
-					bool isXienChecked;
-					if ((1L << xienIndex & *(long*)xienMaskPtr) != 0L)
-					{
-						isXienChecked = true;
-					}
-					else
-					{
-						isXienChecked = false;
-					}
-					this.m_array_ignored_xien[xienIndex].Checked = isXienChecked;
+					this.m_array_ignored_xien[xienIndex].Checked = (1L << xienIndex & *(long*)xienMaskPtr) != 0L;
 					xienIndex++;
 				}
 				while (xienIndex < this.m_array_ignored_xien.Length);
@@ -2346,16 +2336,7 @@ namespace GAsim
 				CGAparam* statMaskPtr = (CGAparam*)((nint)param + 389256);
 				do
 				{
-					bool isStatChecked;
-					if ((1L << ignoredStatIndex & *(long*)statMaskPtr) != 0L)
-					{
-						isStatChecked = true;
-					}
-					else
-					{
-						isStatChecked = false;
-					}
-					this.m_array_ignored_stat[ignoredStatIndex].Checked = isStatChecked;
+					this.m_array_ignored_stat[ignoredStatIndex].Checked = (1L << ignoredStatIndex & *(long*)statMaskPtr) != 0L;
 					ignoredStatIndex++;
 				}
 				while (ignoredStatIndex < this.m_array_ignored_stat.Length);
@@ -2379,14 +2360,12 @@ namespace GAsim
 		/// </summary>
 		private string Num2String(double a)
 		{
-			double num = a;
-			return num.ToString();
+			return a.ToString();
 		}
 
 		private string Num2String(int a)
 		{
-			int num = a;
-			return num.ToString();
+			return a.ToString();
 		}
 
 		/// <summary>
@@ -2394,7 +2373,7 @@ namespace GAsim
 		/// </summary>
 		private unsafe string Char2String(sbyte* str)
 		{
-			return new string((sbyte*)str);
+			return new string(str);
 		}
 
 		/// <summary>
@@ -2403,7 +2382,7 @@ namespace GAsim
 		/// </summary>
 		private unsafe void SaveRegistry(sbyte* section, sbyte* key, sbyte* value)
 		{
-			Module1.WritePrivateProfileStringA((sbyte*)section, (sbyte*)key, (sbyte*)value, this.GetIniFileName());
+			Module1.WritePrivateProfileStringA(section, key, value, this.GetIniFileName());
 		}
 
 		/// <summary>
