@@ -5,8 +5,9 @@ using System.Runtime.InteropServices;
 namespace GAsim
 {
 	/// <summary>
-	/// Every setting of the window, at the byte offsets that Form1.UpdateDataTRUE/FALSE write and
-	/// read; the bytes below 389040 are not used. Stat order: STAB HACK INT DEF MR DEX AGI.
+	/// Every setting of the window, as Form1.UpdateDataTRUE/FALSE write and read it; a profile
+	/// saves the bytes from 389040 on, and the bytes below are not used. Stat order: STAB HACK INT
+	/// DEF MR DEX AGI.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public unsafe struct CGAparam

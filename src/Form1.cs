@@ -2194,50 +2194,39 @@ namespace GAsim
 		}
 
 		/// <summary>
-		/// Copies every UI field into the two parameter blocks at fixed byte offsets; the offsets
-		/// must stay the same as the ones UpdateDataFALSE reads back, or a saved slot reloads into
-		/// the wrong fields.
+		/// Copies every UI field into the two parameter blocks; the fields must stay the same as the
+		/// ones UpdateDataFALSE reads back, or a saved slot reloads into the wrong controls.
 		/// </summary>
 		private unsafe void UpdateDataTRUE(CGAparam* param, CGAparam1* param1)
 		{
-			*(int*)((nint)param + 389040) = this.c_main_chara.SelectedIndex;
+			param->chara = this.c_main_chara.SelectedIndex;
 			// Style is stored as chara index * 3 + style index, so each character owns three
 			// consecutive style slots; for example chara 2, style 1 gives 7. UpdateDataFALSE
 			// recovers the style with % 3.
 			int styleBase = this.c_main_chara.SelectedIndex * 3;
-			*(int*)((nint)param + 389044) = this.c_main_style.SelectedIndex + styleBase;
-			*(int*)((nint)param + 389048) = this.String2Int(this.c_main_level.Text);
+			param->style = this.c_main_style.SelectedIndex + styleBase;
+			param->level = this.String2Int(this.c_main_level.Text);
 			int statIndex = 0;
-			// The minimum column goes to param1 rather than param, one int per stat starting 4
-			// bytes in.
-			CGAparam1* minPtr = (CGAparam1*)((nint)param1 + 4);
-			CGAparam* statPtr = (CGAparam*)((nint)param + 389080);
-			// Eval flags are one bool byte per stat, indexed directly by statIndex rather than
-			// stepped like the other pointers.
-			CGAparam1* evalPtr = (CGAparam1*)((nint)param1 + 32);
-			// Seven stats, S H I F M X A, in that order. Each pass writes one column of four ints
-			// spaced 28 bytes apart around statPtr (-28, 0, +28, +140), so stepping statPtr by 4
-			// moves to the next stat in every column at once.
+			// Seven stats, S H I F M X A, in that order; the simple target's minimum goes to param1
+			// rather than param.
 			do
 			{
-				*(int*)((nint)statPtr - 28) = this.String2Int(this.m_array_stat[statIndex, 1].Text);
-				*(int*)statPtr = this.String2Int(this.m_array_stat[statIndex, 2].Text);
-				*(int*)((nint)statPtr + 28) = this.String2Int(this.m_array_stat[statIndex, 3].Text);
-				*(int*)((nint)statPtr + 140) = this.String2Int(this.m_array_stat[statIndex, 4].Text);
-				*(int*)minPtr = this.String2Int(this.m_array_stat[statIndex, 0].Text);
-				*(bool*)((nint)evalPtr + statIndex) = this.m_array_stat1_eval[statIndex].Checked;
+				param->min[statIndex] = this.String2Int(this.m_array_stat[statIndex, 1].Text);
+				param->max[statIndex] = this.String2Int(this.m_array_stat[statIndex, 2].Text);
+				param->wei[statIndex] = this.String2Int(this.m_array_stat[statIndex, 3].Text);
+				param->init_stat[statIndex] = this.String2Int(this.m_array_stat[statIndex, 4].Text);
+				param1->min[statIndex] = this.String2Int(this.m_array_stat[statIndex, 0].Text);
+				param1->eval[statIndex] = this.m_array_stat1_eval[statIndex].Checked;
 				statIndex++;
-				statPtr = (CGAparam*)((nint)statPtr + 4);
-				minPtr = (CGAparam1*)((nint)minPtr + 4);
 			}
 			while (statIndex < 7);
-			*(double*)((nint)param + 389192) = this.String2Double(this.c_stat2_wei_hp.Text);
-			*(double*)((nint)param + 389200) = this.String2Double(this.c_stat2_wei_mp.Text);
-			*(bool*)((nint)param + 389208) = this.c_init_use.Checked;
-			*(int*)((nint)param + 389212) = this.String2Int(this.c_init_level.Text);
-			*(int*)((nint)param + 389216) = this.String2Int(this.c_init_point.Text);
-			*(long*)((nint)param + 389248) = 0L;
-			*(long*)((nint)param + 389256) = 0L;
+			param->wei_hp = this.String2Double(this.c_stat2_wei_hp.Text);
+			param->wei_mp = this.String2Double(this.c_stat2_wei_mp.Text);
+			param->init_use = this.c_init_use.Checked;
+			param->init_level = this.String2Int(this.c_init_level.Text);
+			param->init_point = this.String2Int(this.c_init_point.Text);
+			param->ignore_xien = 0L;
+			param->ignore_stat = 0L;
 			// Each checked ignored-xien box sets bit xienIndex in a 64-bit mask, so bit 0 is box
 			// 0; for example boxes 0 and 3 checked give 9. The mask is cleared first, so boxes
 			// left unchecked leave no stale bits. The mask has room for at most 64 boxes.
@@ -2248,7 +2237,7 @@ namespace GAsim
 				{
 					if (this.m_array_ignored_xien[xienIndex].Checked)
 					{
-						*(long*)((nint)param + 389248) = *(long*)((nint)param + 389248) | 1L << xienIndex;
+						param->ignore_xien |= 1L << xienIndex;
 					}
 					xienIndex++;
 				}
@@ -2262,70 +2251,64 @@ namespace GAsim
 				{
 					if (this.m_array_ignored_stat[ignoredStatIndex].Checked)
 					{
-						*(long*)((nint)param + 389256) = *(long*)((nint)param + 389256) | 1L << ignoredStatIndex;
+						param->ignore_stat |= 1L << ignoredStatIndex;
 					}
 					ignoredStatIndex++;
 				}
 				while (ignoredStatIndex < this.m_array_ignored_stat.Length);
 			}
-			*(bool*)((nint)param + 389280) = this.c_opt_output_fix.Checked;
-			*(int*)((nint)param + 389284) = this.String2Int(this.c_opt_random_rate.Text);
-			*(double*)((nint)param + 389288) = this.String2Double(this.c_opt_penalty_xien.Text);
-			*(double*)((nint)param + 389296) = this.String2Double(this.c_opt_penalty_stat.Text);
-			*(int*)((nint)param + 389312) = this.String2Int(this.c_ga_try_time.Text);
-			*(int*)((nint)param + 389316) = this.String2Int(this.c_ga_generation.Text);
-			*(int*)((nint)param + 389320) = this.String2Int(this.c_ga_unit_elite.Text);
-			*(int*)((nint)param + 389324) = this.String2Int(this.c_ga_unit_twice.Text);
-			*(int*)((nint)param + 389328) = this.String2Int(this.c_ga_unit_unif.Text);
-			*(int*)((nint)param + 389332) = this.String2Int(this.c_ga_unit_swap.Text);
-			*(int*)((nint)param + 389340) = this.String2Int(this.c_ga_rank_param.Text);
-			*(double*)((nint)param + 389352) = this.String2Double(this.c_ga_mutate_rate.Text);
+			param->output_fix = this.c_opt_output_fix.Checked;
+			param->random_rate = this.String2Int(this.c_opt_random_rate.Text);
+			param->penalty_xien = this.String2Double(this.c_opt_penalty_xien.Text);
+			param->penalty_stat = this.String2Double(this.c_opt_penalty_stat.Text);
+			param->try_time = this.String2Int(this.c_ga_try_time.Text);
+			param->generation = this.String2Int(this.c_ga_generation.Text);
+			param->unit_elite = this.String2Int(this.c_ga_unit_elite.Text);
+			param->unit_twice = this.String2Int(this.c_ga_unit_twice.Text);
+			param->unit_unif = this.String2Int(this.c_ga_unit_unif.Text);
+			param->unit_swap = this.String2Int(this.c_ga_unit_swap.Text);
+			param->rank_param = this.String2Int(this.c_ga_rank_param.Text);
+			param->mutate_rate = this.String2Double(this.c_ga_mutate_rate.Text);
 		}
 
 		/// <summary>
-		/// Reverse of UpdateDataTRUE, reading each offset back into its control. The offsets, the
+		/// Reverse of UpdateDataTRUE, reading each field back into its control. The fields, the
 		/// seven-stat loop and the mask layout must match that method field for field.
 		/// </summary>
 		private unsafe void UpdateDataFALSE(CGAparam* param, CGAparam1* param1)
 		{
-			this.c_main_chara.SelectedIndex = *(int*)((nint)param + 389040);
-			this.ChangeChara(*(int*)((nint)param + 389040));
+			this.c_main_chara.SelectedIndex = param->chara;
+			this.ChangeChara(param->chara);
 			// Taking % 3 undoes the chara * 3 offset added on save; for example a stored 7 selects
 			// style 1. ChangeChara must run first so the style list is filled before SelectedIndex
 			// is set.
-			this.c_main_style.SelectedIndex = *(int*)((nint)param + 389044) % 3;
-			this.c_main_level.Text = this.Num2String(*(int*)((nint)param + 389048));
+			this.c_main_style.SelectedIndex = param->style % 3;
+			this.c_main_level.Text = this.Num2String(param->level);
 			int statIndex = 0;
-			CGAparam1* minPtr = (CGAparam1*)((nint)param1 + 4);
-			CGAparam* statPtr = (CGAparam*)((nint)param + 389080);
-			CGAparam1* evalPtr = (CGAparam1*)((nint)param1 + 32);
 			do
 			{
-				this.m_array_stat[statIndex, 1].Text = this.Num2String(*(int*)((nint)statPtr - 28));
-				this.m_array_stat[statIndex, 2].Text = this.Num2String(*(int*)statPtr);
-				this.m_array_stat[statIndex, 3].Text = this.Num2String(*(int*)((nint)statPtr + 28));
-				this.m_array_stat[statIndex, 4].Text = this.Num2String(*(int*)((nint)statPtr + 140));
-				this.m_array_stat[statIndex, 0].Text = this.Num2String(*(int*)minPtr);
-				this.m_array_stat1_eval[statIndex].Checked = (*(byte*)((nint)evalPtr + statIndex) != 0);
+				this.m_array_stat[statIndex, 1].Text = this.Num2String(param->min[statIndex]);
+				this.m_array_stat[statIndex, 2].Text = this.Num2String(param->max[statIndex]);
+				this.m_array_stat[statIndex, 3].Text = this.Num2String(param->wei[statIndex]);
+				this.m_array_stat[statIndex, 4].Text = this.Num2String(param->init_stat[statIndex]);
+				this.m_array_stat[statIndex, 0].Text = this.Num2String(param1->min[statIndex]);
+				this.m_array_stat1_eval[statIndex].Checked = param1->eval[statIndex];
 				statIndex++;
-				statPtr = (CGAparam*)((nint)statPtr + 4);
-				minPtr = (CGAparam1*)((nint)minPtr + 4);
 			}
 			while (statIndex < 7);
-			this.c_stat2_wei_hp.Text = this.Num2String(*(double*)((nint)param + 389192));
-			this.c_stat2_wei_mp.Text = this.Num2String(*(double*)((nint)param + 389200));
-			this.c_init_use.Checked = (*(byte*)((nint)param + 389208) != 0);
-			this.c_init_level.Text = this.Num2String(*(int*)((nint)param + 389212));
-			this.c_init_point.Text = this.Num2String(*(int*)((nint)param + 389216));
+			this.c_stat2_wei_hp.Text = this.Num2String(param->wei_hp);
+			this.c_stat2_wei_mp.Text = this.Num2String(param->wei_mp);
+			this.c_init_use.Checked = param->init_use;
+			this.c_init_level.Text = this.Num2String(param->init_level);
+			this.c_init_point.Text = this.Num2String(param->init_point);
 			// A set bit checks the box and a clear bit unchecks it, so every box is rewritten and
 			// none keeps its earlier state.
 			int xienIndex = 0;
 			if (0 < this.m_array_ignored_xien.Length)
 			{
-				CGAparam* xienMaskPtr = (CGAparam*)((nint)param + 389248);
 				do
 				{
-					this.m_array_ignored_xien[xienIndex].Checked = (1L << xienIndex & *(long*)xienMaskPtr) != 0L;
+					this.m_array_ignored_xien[xienIndex].Checked = (1L << xienIndex & param->ignore_xien) != 0L;
 					xienIndex++;
 				}
 				while (xienIndex < this.m_array_ignored_xien.Length);
@@ -2333,26 +2316,25 @@ namespace GAsim
 			int ignoredStatIndex = 0;
 			if (0 < this.m_array_ignored_stat.Length)
 			{
-				CGAparam* statMaskPtr = (CGAparam*)((nint)param + 389256);
 				do
 				{
-					this.m_array_ignored_stat[ignoredStatIndex].Checked = (1L << ignoredStatIndex & *(long*)statMaskPtr) != 0L;
+					this.m_array_ignored_stat[ignoredStatIndex].Checked = (1L << ignoredStatIndex & param->ignore_stat) != 0L;
 					ignoredStatIndex++;
 				}
 				while (ignoredStatIndex < this.m_array_ignored_stat.Length);
 			}
-			this.c_opt_output_fix.Checked = (*(byte*)((nint)param + 389280) != 0);
-			this.c_opt_random_rate.Text = this.Num2String(*(int*)((nint)param + 389284));
-			this.c_opt_penalty_xien.Text = this.Num2String(*(double*)((nint)param + 389288));
-			this.c_opt_penalty_stat.Text = this.Num2String(*(double*)((nint)param + 389296));
-			this.c_ga_try_time.Text = this.Num2String(*(int*)((nint)param + 389312));
-			this.c_ga_generation.Text = this.Num2String(*(int*)((nint)param + 389316));
-			this.c_ga_unit_elite.Text = this.Num2String(*(int*)((nint)param + 389320));
-			this.c_ga_unit_twice.Text = this.Num2String(*(int*)((nint)param + 389324));
-			this.c_ga_unit_unif.Text = this.Num2String(*(int*)((nint)param + 389328));
-			this.c_ga_unit_swap.Text = this.Num2String(*(int*)((nint)param + 389332));
-			this.c_ga_rank_param.Text = this.Num2String(*(int*)((nint)param + 389340));
-			this.c_ga_mutate_rate.Text = this.Num2String(*(double*)((nint)param + 389352));
+			this.c_opt_output_fix.Checked = param->output_fix;
+			this.c_opt_random_rate.Text = this.Num2String(param->random_rate);
+			this.c_opt_penalty_xien.Text = this.Num2String(param->penalty_xien);
+			this.c_opt_penalty_stat.Text = this.Num2String(param->penalty_stat);
+			this.c_ga_try_time.Text = this.Num2String(param->try_time);
+			this.c_ga_generation.Text = this.Num2String(param->generation);
+			this.c_ga_unit_elite.Text = this.Num2String(param->unit_elite);
+			this.c_ga_unit_twice.Text = this.Num2String(param->unit_twice);
+			this.c_ga_unit_unif.Text = this.Num2String(param->unit_unif);
+			this.c_ga_unit_swap.Text = this.Num2String(param->unit_swap);
+			this.c_ga_rank_param.Text = this.Num2String(param->rank_param);
+			this.c_ga_mutate_rate.Text = this.Num2String(param->mutate_rate);
 		}
 
 		/// <summary>
