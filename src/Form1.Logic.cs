@@ -157,7 +157,7 @@ namespace GAsim
 			}
 		}
 
-		private unsafe void ChangeChara(int chara)
+		private void ChangeChara(int chara)
 		{
 			this.c_main_style.Items.Clear();
 			if (chara >= 0)
@@ -204,7 +204,7 @@ namespace GAsim
 			this.timer_exec.Start();
 		}
 
-		private unsafe void button_exec_cancel_Click(object sender, EventArgs e)
+		private void button_exec_cancel_Click(object sender, EventArgs e)
 		{
 			if (this.m_exec)
 			{
@@ -212,7 +212,7 @@ namespace GAsim
 			}
 		}
 
-		private unsafe void ExecuteTick()
+		private void ExecuteTick()
 		{
 			bool ended = !this.m_thread.IsAlive;
 			this.c_exec_loop1.Maximum = Math.Max(1, this.m_ga.m_try_time);
@@ -269,7 +269,7 @@ namespace GAsim
 		/// One bar per stat between the name and value labels, scaled to the largest value or
 		/// target, with a thin line at the target.
 		/// </summary>
-		private unsafe void PaintExec(PaintEventArgs e)
+		private void PaintExec(PaintEventArgs e)
 		{
 			CGA.Result best = this.m_ga?.m_best;
 			if (best == null)
@@ -304,7 +304,7 @@ namespace GAsim
 		/// Writes the recipe of the last run or import into c_log_text: a header, then a line per level;
 		/// nothing when the run made no result.
 		/// </summary>
-		private unsafe void ExportLog(int tool)
+		private void ExportLog(int tool)
 		{
 			CGA.Result best = this.m_ga?.m_best;
 			if (best == null)

@@ -11,21 +11,21 @@ namespace GAsim
 {
 	public partial class Form1 : Form
 	{
-		public unsafe int m_slot;
+		public int m_slot;
 
-		public unsafe bool m_exec;
+		public bool m_exec;
 
 		public Thread m_thread;
 
-		private unsafe TextBox[,] m_array_stat;
+		private TextBox[,] m_array_stat;
 
-		private unsafe CheckBox[] m_array_stat1_eval;
+		private CheckBox[] m_array_stat1_eval;
 
-		private unsafe CheckBox[] m_array_ignored_xien;
+		private CheckBox[] m_array_ignored_xien;
 
-		private unsafe CheckBox[] m_array_ignored_stat;
+		private CheckBox[] m_array_ignored_stat;
 
-		private unsafe Label[] m_array_exec_val;
+		private Label[] m_array_exec_val;
 
 		private Label versionLabel;
 
@@ -433,7 +433,7 @@ namespace GAsim
 		/// If InitializeComponent or Init throws, the finally block disposes the half-built form so
 		/// its controls and components are released rather than leaked.
 		/// </summary>
-		public unsafe Form1()
+		public Form1()
 		{
 			bool initialized = false;
 			try
@@ -455,7 +455,7 @@ namespace GAsim
 		/// Dest runs before the container is disposed, while the controls still hold their values
 		/// for the slot save.
 		/// </summary>
-		private unsafe void DisposeComponents()
+		private void DisposeComponents()
 		{
 			this.Dest();
 			if (this.components != null)
@@ -2114,18 +2114,18 @@ namespace GAsim
 		/// ChangeSlot gets the old slot before m_slot is updated, so it can store the outgoing slot
 		/// and then load the new one. Swapping these two lines would save into the wrong slot.
 		/// </summary>
-		private unsafe void c_slot_SelectedIndexChanged(object sender, EventArgs e)
+		private void c_slot_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.ChangeSlot(this.m_slot, this.c_slot.SelectedIndex);
 			this.m_slot = this.c_slot.SelectedIndex;
 		}
 
-		private unsafe void button_stat1_accept_Click(object sender, EventArgs e)
+		private void button_stat1_accept_Click(object sender, EventArgs e)
 		{
 			this.SetTargetStatus();
 		}
 
-		private unsafe void tabPage_exec_Paint(object sender, PaintEventArgs e)
+		private void tabPage_exec_Paint(object sender, PaintEventArgs e)
 		{
 			this.PaintExec(e);
 		}
@@ -2134,7 +2134,7 @@ namespace GAsim
 		/// While a run is active the tab is pulled back to the exec page, so the user cannot leave
 		/// it until the run ends.
 		/// </summary>
-		private unsafe void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+		private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (this.m_exec)
 			{
@@ -2142,22 +2142,22 @@ namespace GAsim
 			}
 		}
 
-		private unsafe void c_main_chara_SelectedIndexChanged(object sender, EventArgs e)
+		private void c_main_chara_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.ChangeChara(this.c_main_chara.SelectedIndex);
 		}
 
-		private unsafe void button_exec_start_Click(object sender, EventArgs e)
+		private void button_exec_start_Click(object sender, EventArgs e)
 		{
 			this.Execute();
 		}
 
-		private unsafe void timer_exec_Tick(object sender, EventArgs e)
+		private void timer_exec_Tick(object sender, EventArgs e)
 		{
 			this.ExecuteTick();
 		}
 
-		private unsafe void c_log_tool_SelectedIndexChanged(object sender, EventArgs e)
+		private void c_log_tool_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.ExportLog(this.c_log_tool.SelectedIndex);
 		}
@@ -2166,7 +2166,7 @@ namespace GAsim
 		/// An empty text box leaves the clipboard untouched; Clipboard.SetText throws on an empty
 		/// string.
 		/// </summary>
-		private unsafe void button_log_copy_Click(object sender, EventArgs e)
+		private void button_log_copy_Click(object sender, EventArgs e)
 		{
 			if (this.c_log_text.Text != "")
 			{
@@ -2174,12 +2174,12 @@ namespace GAsim
 			}
 		}
 
-		private unsafe void button_log_paste_Click(object sender, EventArgs e)
+		private void button_log_paste_Click(object sender, EventArgs e)
 		{
 			this.c_log_text.Text = Clipboard.GetText();
 		}
 
-		private unsafe void button_log_import_Click(object sender, EventArgs e)
+		private void button_log_import_Click(object sender, EventArgs e)
 		{
 			this.ImportLog(this.c_log_tool.SelectedIndex);
 		}
@@ -2188,7 +2188,7 @@ namespace GAsim
 		/// Passing -1 as the new slot lets ChangeSlot store the current slot without loading
 		/// another one, so settings are saved on close.
 		/// </summary>
-		private unsafe void Dest()
+		private void Dest()
 		{
 			this.ChangeSlot(this.m_slot, -1);
 		}
