@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -2368,12 +2366,9 @@ namespace GAsim
 		}
 
 		/// <summary>
-		/// The attribute lets corrupted-state exceptions from native calls reach this method's
-		/// handlers. The finally block ensures base.Dispose runs even when DisposeComponents
-		/// throws.
+		/// The finally block ensures base.Dispose runs even when DisposeComponents throws.
 		/// </summary>
-		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			// The early return inside try still passes through finally, so base.Dispose(true) runs
 			// exactly once on this path.
