@@ -103,8 +103,8 @@ namespace GAsim
 				string param1 = BitConverter.ToString(Form1.ToBytes((byte*)this.m_param1, sizeof(CGAparam1))).Replace("-", "");
 				fixed (sbyte* section = Form1.String2Char("slot" + (oldSlot + 1)), paramKey = Form1.String2Char("param"), paramValue = Form1.String2Char(param), param1Key = Form1.String2Char("param1"), param1Value = Form1.String2Char(param1))
 				{
-					this.SaveRegistry(section, paramKey, paramValue);
-					this.SaveRegistry(section, param1Key, param1Value);
+					this.SaveIni(section, paramKey, paramValue);
+					this.SaveIni(section, param1Key, param1Value);
 				}
 			}
 			if (newSlot >= 0)

@@ -450,12 +450,12 @@ namespace GAsim
 		}
 
 		/// <summary>
-		/// Dest runs before the container is disposed, while the controls still hold their values
-		/// for the slot save.
+		/// SaveCurrentSlot runs before the container is disposed, while the controls still hold
+		/// their values for the slot save.
 		/// </summary>
 		private void DisposeComponents()
 		{
-			this.Dest();
+			this.SaveCurrentSlot();
 			if (this.components != null)
 			{
 				this.components.Dispose();
@@ -2186,7 +2186,7 @@ namespace GAsim
 		/// Passing -1 as the new slot lets ChangeSlot store the current slot without loading
 		/// another one, so settings are saved on close.
 		/// </summary>
-		private void Dest()
+		private void SaveCurrentSlot()
 		{
 			this.ChangeSlot(this.m_slot, -1);
 		}
@@ -2360,7 +2360,7 @@ namespace GAsim
 		/// Writes through the ANSI profile API into the file given by GetIniFileName; all three
 		/// strings are null-terminated narrow strings.
 		/// </summary>
-		private unsafe void SaveRegistry(sbyte* section, sbyte* key, sbyte* value)
+		private unsafe void SaveIni(sbyte* section, sbyte* key, sbyte* value)
 		{
 			Module1.WritePrivateProfileStringA(section, key, value, this.GetIniFileName());
 		}
